@@ -18,8 +18,6 @@ namespace ProConOS_eCLR {
 
 		public __CSS __css;
 
-		public double __temp_1;
-
 		public void __Init()
 		{
 		}
@@ -48,8 +46,7 @@ namespace ProConOS_eCLR {
 				else
 				{
 					// With 226 and 237 the cap starts at Y_POS 463; between, Y_POS 300 gives 74.
-					__temp_1 = (MAX_DIST + WALL_OFFSET);
-					if ((Y_POS >= __temp_1))
+					if ((Y_POS >= MAX_DIST + WALL_OFFSET))
 					{
 						MOV_DIST = MAX_DIST;
 					}
