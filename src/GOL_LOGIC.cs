@@ -36,7 +36,7 @@ namespace ProConOS_eCLR {
 			MAX_DIST = 237;
 			// Acts only on a changed Y_POS, so MAKE_MOV stays true for just one cycle per change.
 			// The exact != means any tiny float change retriggers.
-			if ((PREV_Y_POS != Y_POS))
+			if (PREV_Y_POS != Y_POS)
 			{
 				if (!(Y_POS > WALL_OFFSET))
 				{
@@ -46,13 +46,13 @@ namespace ProConOS_eCLR {
 				else
 				{
 					// With 226 and 237 the cap starts at Y_POS 463; between, Y_POS 300 gives 74.
-					if ((Y_POS >= MAX_DIST + WALL_OFFSET))
+					if (Y_POS >= MAX_DIST + WALL_OFFSET)
 					{
 						MOV_DIST = MAX_DIST;
 					}
 					else
 					{
-						MOV_DIST = (Y_POS - WALL_OFFSET);
+						MOV_DIST = Y_POS - WALL_OFFSET;
 					}
 				}
 				PREV_Y_POS = Y_POS;
